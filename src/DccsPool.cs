@@ -1,4 +1,3 @@
-using Sandswept.Utils.Components;
 using R2API;
 using RoR2;
 using RoR2.ContentManagement;

@@ -6,7 +6,7 @@ namespace Sandswept.Utils.Assets
     /// Code elsewhere that imports both this namespace and UnityEngine needs the full name or an
     /// alias to say which one it means.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// Each property below follows one pattern. It starts an Addressables load for a fixed

@@ -3,7 +3,6 @@ using RoR2;
 using UnityEngine.AddressableAssets;
 using UnityEngine.Networking;
 using KinematicCharacterController;
-using static Sandswept.Utils.MiscUtil;
 using static Sandswept.Utils.Assets.GameObject;
 using static Sandswept.Utils.Assets.Material;
 

@@ -8,7 +8,7 @@ namespace Sandswept.Utils.Assets
     /// member spells out the full UnityEngine.GameObject type. A plain GameObject here would mean
     /// this static class instead.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// Every property follows the same pattern. Nothing is stored, so each read starts a new

@@ -7,7 +7,7 @@ namespace Sandswept.Utils.Assets;
 /// <summary>
 /// All GameObject assets from the Sandswept Project
 /// </summary>
-public static class GameObject
+public static partial class GameObject
 {
 	/// <summary>
 	/// Sandswept_PMTerrain

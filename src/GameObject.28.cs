@@ -8,7 +8,7 @@ namespace Sandswept.Utils.Assets
     /// LoadAssetAsync call and blocks until that call finishes. Read a property once and keep the
     /// result in a local or field rather than reading it repeatedly in a loop or per frame.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// Each key is a fixed Addressables asset key and must match an entry in the game's content

@@ -7,7 +7,7 @@ namespace Sandswept.Utils.Assets
     /// every type here is written out as UnityEngine.GameObject. Shortening it to GameObject would
     /// refer to this static class and fail to compile.
     /// </summary>
-    public static class GameObject
+    public static partial class GameObject
     {
         /// <summary>
         /// Every read of any property here starts a new load and blocks the calling thread until it

@@ -9,7 +9,7 @@ namespace Sandswept.Utils.Assets
     /// UnityEngine.Material for the asset type. Renaming the class would let the short form work,
     /// but every caller that reaches these members through Material would need updating.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         #region Main
         /// <summary>

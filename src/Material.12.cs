@@ -1,6 +1,5 @@
 using R2API;
 using RoR2;
-using Sandswept.Artifacts;
 using UnityEngine;
 using UnityEngine.AddressableAssets;
 
@@ -11,7 +10,7 @@ namespace Sandswept.Utils.Assets
     /// every member spells out the full UnityEngine.Material type. Inside Sandswept.Utils.Assets, a
     /// bare "Material" means this static class, not the Unity type.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         /// <summary>
         /// WaitForCompletion turns the asynchronous Addressables load into a synchronous one. The

@@ -14,7 +14,7 @@ namespace Sandswept.Utils.Assets
     /// UnityEngine.Material type; dropping that qualifier would make the return type refer to this
     /// static class and fail to compile.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
 
         #region Solus Web

@@ -9,7 +9,7 @@ namespace Sandswept.Utils.Assets
     /// it finishes. Store the result in a local or field when a material is needed more than once,
     /// rather than reading the property in a loop or per frame.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         /// <summary>
         /// Each key is a fixed Addressables content key in the game's own catalog, not a path. A

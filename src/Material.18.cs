@@ -9,7 +9,7 @@ namespace Sandswept.Utils.Assets
     /// blocks until it finishes. Callers that use a material more than once should read it once and
     /// keep the reference, rather than reading the property in a loop or every frame.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         #region 2cbe055d96d74a79b377e69c492450c2
         /// <summary>

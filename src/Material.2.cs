@@ -10,7 +10,7 @@ namespace Sandswept.Utils.Assets
     /// property twice loads twice. Callers that use a material more than once should store it in
     /// their own field rather than read the property again.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         #region Addressable Assets
         

@@ -7,7 +7,7 @@ namespace Sandswept.Utils.Assets
     /// named Material, so inside this namespace that name means this class; every use of the engine
     /// type is written out in full as UnityEngine.Material for that reason.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         /// <summary>
         /// Every property here works the same way. Each read starts a fresh Addressables load

@@ -15,7 +15,7 @@ namespace Sandswept.Utils.Assets
     /// thread until it completes, so nothing is cached here and a caller that needs the same
     /// material repeatedly should keep the returned reference itself.
     /// </summary>
-    public static class Material
+    public static partial class Material
     {
         // Overlays
 

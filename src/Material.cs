@@ -10,7 +10,7 @@ namespace Sandswept.Utils.Assets;
 /// property only touches Addressables when it is read, so a key that no longer resolves shows up
 /// when that property is first used, not when the mod loads.
 /// </summary>
-public static class Material
+public static partial class Material
 {
     /// <summary>
     /// Every property follows this pattern. It is expression-bodied, not a cached field, so each

@@ -10,7 +10,7 @@ namespace Sandswept.Utils.Assets
     /// type inside it must stay fully qualified as UnityEngine.Texture2D, or it would resolve to
     /// this class instead.
     /// </summary>
-    public static class Texture2D
+    public static partial class Texture2D
     {
         #region Components
         /// <summary>

@@ -8,7 +8,7 @@ namespace Sandswept.Utils.Assets
     /// UnityEngine type; a bare Texture2D here would resolve to this class and not compile as a
     /// return type.
     /// </summary>
-    public static class Texture2D
+    public static partial class Texture2D
     {
         /// <summary>
         /// Every property is expression-bodied, so each read starts a fresh LoadAssetAsync and

@@ -9,7 +9,7 @@ namespace Sandswept.Utils.Assets
     /// uses the engine type needs the same full name or an alias, or the two names will clash.
     /// Nothing here is cached: each property read starts its own load and waits for it.
     /// </summary>
-    public static class Texture2D
+    public static partial class Texture2D
     {
 
         /// <summary>
