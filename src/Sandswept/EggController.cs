@@ -48,9 +48,9 @@ public class EggController : MonoBehaviour
             {
                 Destroy(gameObject);
             }
-            // Scale runs from 0 at the click to baseScale after 0.5 s; e.g. 0.2 s left gives
-            // baseScale * 0.6. Destroy is deferred, so this still runs once on the last frame.
-            transform.localScale = baseScale * (1 - (decayStopwatch / 0.5f));
+            // Scale runs from baseScale at the click to 0 after 0.5 s; e.g. 0.2 s left gives
+            // baseScale * 0.4. Destroy is deferred, so this still runs once on the last frame.
+            transform.localScale = baseScale * (decayStopwatch / 0.5f);
         }
     }
 
