@@ -24,7 +24,6 @@ namespace UnityEngine
         {
             T component = new T();
             component.gameObject = this;
-            component.name = name;
             components.Add(component);
             return component;
         }
