@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's GameObject and components: a GameObject holds its components,
 // the first of which is its Transform; AddComponent attaches a new one, GetComponent finds one by type.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -28,7 +29,7 @@ namespace UnityEngine
             return component;
         }
 
-        public T GetComponent<T>() => components.Find(component => component is T) is T found ? found : default;
+        public T GetComponent<T>() => GetComponents<T>().FirstOrDefault();
 
         internal IEnumerable<T> GetComponents<T>()
         {
